@@ -275,12 +275,12 @@ internal partial class Module1
     /// </summary>
     [MethodImpl(MethodImplOptions.Unmanaged)]
     [SuppressUnmanagedCodeSecurity]
-    [DllImport("", EntryPoint = "", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
+    [DllImport("MSVCR90.dll", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
     internal static extern int __CxxQueryExceptionSize();
 
     [SuppressUnmanagedCodeSecurity]
     [MethodImpl(MethodImplOptions.Unmanaged)]
-    [DllImport("", EntryPoint = "", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
+    [DllImport("ScriptHook.dll", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
     internal static extern unsafe void *aog(sbyte *p0);
 
     /// <summary>
@@ -288,7 +288,7 @@ internal partial class Module1
     /// throw). That result is what later goes to __CxxUnregisterExceptionObject as its flag.
     /// </summary>
     [MethodImpl(MethodImplOptions.Unmanaged)]
-    [DllImport("", EntryPoint = "", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
+    [DllImport("MSVCR90.dll", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
     [SuppressUnmanagedCodeSecurity]
     internal static extern unsafe int __CxxDetectRethrow(void *p0);
 
@@ -299,7 +299,7 @@ internal partial class Module1
     /// </summary>
     [SuppressUnmanagedCodeSecurity]
     [MethodImpl(MethodImplOptions.Unmanaged)]
-    [DllImport("", EntryPoint = "", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
+    [DllImport("MSVCR90.dll", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
     internal static extern unsafe void __CxxUnregisterExceptionObject(void *p0, int p1);
 
     /// <summary>
@@ -307,7 +307,7 @@ internal partial class Module1
     /// 1 means handle here, 0 means keep searching outward.
     /// </summary>
     [MethodImpl(MethodImplOptions.Unmanaged)]
-    [DllImport("", EntryPoint = "", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
+    [DllImport("MSVCR90.dll", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
     [SuppressUnmanagedCodeSecurity]
     internal static extern unsafe int __CxxExceptionFilter(void *p0, void *p1, int p2, void *p3);
 
@@ -318,7 +318,7 @@ internal partial class Module1
     /// </summary>
     [MethodImpl(MethodImplOptions.Unmanaged)]
     [SuppressUnmanagedCodeSecurity]
-    [DllImport("", EntryPoint = "", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
+    [DllImport("MSVCR90.dll", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
     internal static extern unsafe int __CxxRegisterExceptionObject(void *p0, void *p1);
 
     [MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig)]
@@ -362,7 +362,7 @@ internal partial class Module1
     /// when the module isn't loaded.
     /// </summary>
     [SuppressUnmanagedCodeSecurity]
-    [DllImport("", EntryPoint = "", SetLastError = true, CallingConvention = CallingConvention.StdCall)]
+    [DllImport("KERNEL32.dll", SetLastError = true, CallingConvention = CallingConvention.StdCall)]
     [MethodImpl(MethodImplOptions.Unmanaged)]
     internal static extern unsafe HINSTANCE__ *GetModuleHandleW(char *p0);
 
@@ -1243,7 +1243,7 @@ internal partial class Module1
     /// can't be relied on, so test only the sign. p0 is a virtual-key code.
     /// </summary>
     [SuppressUnmanagedCodeSecurity]
-    [DllImport("", EntryPoint = "", SetLastError = true, CallingConvention = CallingConvention.StdCall)]
+    [DllImport("USER32.dll", SetLastError = true, CallingConvention = CallingConvention.StdCall)]
     [MethodImpl(MethodImplOptions.Unmanaged)]
     internal static extern short GetAsyncKeyState(int p0);
 
@@ -2440,7 +2440,7 @@ internal partial class Module1
     /// </summary>
     [MethodImpl(MethodImplOptions.Unmanaged)]
     [SuppressUnmanagedCodeSecurity]
-    [DllImport("", EntryPoint = "", SetLastError = true, CallingConvention = CallingConvention.StdCall)]
+    [DllImport("d3dx9_43.dll", SetLastError = true, CallingConvention = CallingConvention.StdCall)]
     internal static extern unsafe D3DXMATRIX *D3DXMatrixAffineTransformation2D(D3DXMATRIX *p0, float p1, D3DXVECTOR2 *p2, float p3, D3DXVECTOR2 *p4);
 
     /// <summary>
@@ -2449,7 +2449,7 @@ internal partial class Module1
     /// success.
     /// </summary>
     [SuppressUnmanagedCodeSecurity]
-    [DllImport("", EntryPoint = "", SetLastError = true, CallingConvention = CallingConvention.StdCall)]
+    [DllImport("d3dx9_43.dll", SetLastError = true, CallingConvention = CallingConvention.StdCall)]
     [MethodImpl(MethodImplOptions.Unmanaged)]
     internal static extern unsafe D3DXMATRIX *D3DXMatrixInverse(D3DXMATRIX *p0, float *p1, D3DXMATRIX *p2);
 
@@ -2458,7 +2458,7 @@ internal partial class Module1
     /// translation. Angles are radians. A null vector pointer counts as the identity for that part.
     /// </summary>
     [SuppressUnmanagedCodeSecurity]
-    [DllImport("", EntryPoint = "", SetLastError = true, CallingConvention = CallingConvention.StdCall)]
+    [DllImport("d3dx9_43.dll", SetLastError = true, CallingConvention = CallingConvention.StdCall)]
     [MethodImpl(MethodImplOptions.Unmanaged)]
     internal static extern unsafe D3DXMATRIX *D3DXMatrixTransformation2D(D3DXMATRIX *p0, D3DXVECTOR2 *p1, float p2, D3DXVECTOR2 *p3, D3DXVECTOR2 *p4, float p5, D3DXVECTOR2 *p6);
 
@@ -2467,7 +2467,7 @@ internal partial class Module1
     /// or the cross product becomes zero and the matrix is degenerate. Keep RH and LH matrices
     /// apart: mixing them flips the sign of z.
     /// </summary>
-    [DllImport("", EntryPoint = "", SetLastError = true, CallingConvention = CallingConvention.StdCall)]
+    [DllImport("d3dx9_43.dll", SetLastError = true, CallingConvention = CallingConvention.StdCall)]
     [MethodImpl(MethodImplOptions.Unmanaged)]
     [SuppressUnmanagedCodeSecurity]
     internal static extern unsafe D3DXMATRIX *D3DXMatrixLookAtRH(D3DXMATRIX *p0, D3DXVECTOR3 *p1, D3DXVECTOR3 *p2, D3DXVECTOR3 *p3);
@@ -2476,7 +2476,7 @@ internal partial class Module1
     /// p1 and p2 are the view width and height, p3 and p4 the near and far planes. Equal near and
     /// far values make the depth scale divide by zero.
     /// </summary>
-    [DllImport("", EntryPoint = "", SetLastError = true, CallingConvention = CallingConvention.StdCall)]
+    [DllImport("d3dx9_43.dll", SetLastError = true, CallingConvention = CallingConvention.StdCall)]
     [MethodImpl(MethodImplOptions.Unmanaged)]
     [SuppressUnmanagedCodeSecurity]
     internal static extern unsafe D3DXMATRIX *D3DXMatrixOrthoRH(D3DXMATRIX *p0, float p1, float p2, float p3, float p4);
@@ -2486,7 +2486,7 @@ internal partial class Module1
     /// quaternion, translation. Any of these may be null to leave that part out.
     /// </summary>
     [SuppressUnmanagedCodeSecurity]
-    [DllImport("", EntryPoint = "", SetLastError = true, CallingConvention = CallingConvention.StdCall)]
+    [DllImport("d3dx9_43.dll", SetLastError = true, CallingConvention = CallingConvention.StdCall)]
     [MethodImpl(MethodImplOptions.Unmanaged)]
     internal static extern unsafe D3DXMATRIX *D3DXMatrixTransformation(D3DXMATRIX *p0, D3DXVECTOR3 *p1, D3DXQUATERNION *p2, D3DXVECTOR3 *p3, D3DXVECTOR3 *p4, D3DXQUATERNION *p5, D3DXVECTOR3 *p6);
 
@@ -2495,7 +2495,7 @@ internal partial class Module1
     /// pointer drops that part of the transform.
     /// </summary>
     [SuppressUnmanagedCodeSecurity]
-    [DllImport("", EntryPoint = "", SetLastError = true, CallingConvention = CallingConvention.StdCall)]
+    [DllImport("d3dx9_43.dll", SetLastError = true, CallingConvention = CallingConvention.StdCall)]
     [MethodImpl(MethodImplOptions.Unmanaged)]
     internal static extern unsafe D3DXMATRIX *D3DXMatrixAffineTransformation(D3DXMATRIX *p0, float p1, D3DXVECTOR3 *p2, D3DXQUATERNION *p3, D3DXVECTOR3 *p4);
 
@@ -2503,7 +2503,7 @@ internal partial class Module1
     /// Left-handed form of D3DXMatrixLookAtRH with the same argument order. p3 must not be parallel
     /// to the viewing direction.
     /// </summary>
-    [DllImport("", EntryPoint = "", SetLastError = true, CallingConvention = CallingConvention.StdCall)]
+    [DllImport("d3dx9_43.dll", SetLastError = true, CallingConvention = CallingConvention.StdCall)]
     [SuppressUnmanagedCodeSecurity]
     [MethodImpl(MethodImplOptions.Unmanaged)]
     internal static extern unsafe D3DXMATRIX *D3DXMatrixLookAtLH(D3DXMATRIX *p0, D3DXVECTOR3 *p1, D3DXVECTOR3 *p2, D3DXVECTOR3 *p3);
@@ -2515,7 +2515,7 @@ internal partial class Module1
     /// </summary>
     [SuppressUnmanagedCodeSecurity]
     [MethodImpl(MethodImplOptions.Unmanaged)]
-    [DllImport("", EntryPoint = "", SetLastError = true, CallingConvention = CallingConvention.StdCall)]
+    [DllImport("d3dx9_43.dll", SetLastError = true, CallingConvention = CallingConvention.StdCall)]
     internal static extern unsafe D3DXMATRIX *D3DXMatrixPerspectiveLH(D3DXMATRIX *p0, float p1, float p2, float p3, float p4);
 
     /// <summary>
@@ -2523,7 +2523,7 @@ internal partial class Module1
     /// </summary>
     [SuppressUnmanagedCodeSecurity]
     [MethodImpl(MethodImplOptions.Unmanaged)]
-    [DllImport("", EntryPoint = "", SetLastError = true, CallingConvention = CallingConvention.StdCall)]
+    [DllImport("d3dx9_43.dll", SetLastError = true, CallingConvention = CallingConvention.StdCall)]
     internal static extern unsafe D3DXMATRIX *D3DXMatrixOrthoLH(D3DXMATRIX *p0, float p1, float p2, float p3, float p4);
 
     /// <summary>
@@ -2531,7 +2531,7 @@ internal partial class Module1
     /// the two flips the sign of depth.
     /// </summary>
     [SuppressUnmanagedCodeSecurity]
-    [DllImport("", EntryPoint = "", SetLastError = true, CallingConvention = CallingConvention.StdCall)]
+    [DllImport("d3dx9_43.dll", SetLastError = true, CallingConvention = CallingConvention.StdCall)]
     [MethodImpl(MethodImplOptions.Unmanaged)]
     internal static extern unsafe D3DXMATRIX *D3DXMatrixPerspectiveRH(D3DXMATRIX *p0, float p1, float p2, float p3, float p4);
 
@@ -2636,7 +2636,7 @@ internal partial class Module1
     /// p1 receives the rotation axis and p2 the angle in radians. The identity quaternion has no
     /// defined axis.
     /// </summary>
-    [DllImport("", EntryPoint = "", SetLastError = true, CallingConvention = CallingConvention.StdCall)]
+    [DllImport("d3dx9_43.dll", SetLastError = true, CallingConvention = CallingConvention.StdCall)]
     [SuppressUnmanagedCodeSecurity]
     [MethodImpl(MethodImplOptions.Unmanaged)]
     internal static extern unsafe void D3DXQuaternionToAxisAngle(D3DXQUATERNION *p0, D3DXVECTOR3 *p1, float *p2);
@@ -2658,7 +2658,7 @@ internal partial class Module1
     /// that type and stay valid for the whole call. The result has the same pointer type as p0.
     /// </summary>
     [MethodImpl(MethodImplOptions.Unmanaged)]
-    [DllImport("", EntryPoint = "", SetLastError = true, CallingConvention = CallingConvention.ThisCall)]
+    [DllImport("ScriptHook.dll", SetLastError = true, CallingConvention = CallingConvention.ThisCall)]
     [SuppressUnmanagedCodeSecurity]
     internal static extern unsafe ID3DDeviceHook *bhs(ID3DDeviceHook *p0);
 
@@ -2674,7 +2674,7 @@ internal partial class Module1
     [MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig)]
     internal static extern unsafe void *@new(uint p0);
 
-    [DllImport("", EntryPoint = "", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
+    [DllImport("MSVCR90.dll", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
     [SuppressUnmanagedCodeSecurity]
     [MethodImpl(MethodImplOptions.Unmanaged)]
     internal static extern unsafe void *malloc(uint p0);
@@ -2683,7 +2683,7 @@ internal partial class Module1
     /// Cdecl: the caller pops the argument. Only pointers returned by malloc here may be passed.
     /// Freeing the same block twice corrupts the heap.
     /// </summary>
-    [DllImport("", EntryPoint = "", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
+    [DllImport("MSVCR90.dll", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
     [SuppressUnmanagedCodeSecurity]
     [MethodImpl(MethodImplOptions.Unmanaged)]
     internal static extern unsafe void free(void *p0);
@@ -2695,7 +2695,7 @@ internal partial class Module1
     /// </summary>
     [SuppressUnmanagedCodeSecurity]
     [MethodImpl(MethodImplOptions.Unmanaged)]
-    [DllImport("", EntryPoint = "", SetLastError = true, CallingConvention = CallingConvention.StdCall)]
+    [DllImport("USER32.dll", SetLastError = true, CallingConvention = CallingConvention.StdCall)]
     internal static extern unsafe int GetKeyboardState(byte *p0);
 
     /// <summary>
@@ -2704,27 +2704,27 @@ internal partial class Module1
     /// and may be used in place of p0.
     /// </summary>
     [SuppressUnmanagedCodeSecurity]
-    [DllImport("", EntryPoint = "", SetLastError = true, CallingConvention = CallingConvention.ThisCall)]
+    [DllImport("ScriptHook.dll", SetLastError = true, CallingConvention = CallingConvention.ThisCall)]
     [MethodImpl(MethodImplOptions.Unmanaged)]
     internal static extern unsafe NativeThread *bht(NativeThread *p0);
 
     [MethodImpl(MethodImplOptions.Unmanaged)]
     [SuppressUnmanagedCodeSecurity]
-    [DllImport("", EntryPoint = "", SetLastError = true, CallingConvention = CallingConvention.ThisCall)]
+    [DllImport("ScriptHook.dll", SetLastError = true, CallingConvention = CallingConvention.ThisCall)]
     internal static extern unsafe void bhu(NativeThread *p0);
 
     [SuppressUnmanagedCodeSecurity]
-    [DllImport("", EntryPoint = "", SetLastError = true, CallingConvention = CallingConvention.ThisCall)]
+    [DllImport("ScriptHook.dll", SetLastError = true, CallingConvention = CallingConvention.ThisCall)]
     [MethodImpl(MethodImplOptions.Unmanaged)]
     internal static extern unsafe void bhv(NativeThread *p0);
 
     [MethodImpl(MethodImplOptions.Unmanaged)]
     [SuppressUnmanagedCodeSecurity]
-    [DllImport("", EntryPoint = "", SetLastError = true, CallingConvention = CallingConvention.ThisCall)]
+    [DllImport("ScriptHook.dll", SetLastError = true, CallingConvention = CallingConvention.ThisCall)]
     internal static extern unsafe void bhw(NativeThread *p0);
 
     [SuppressUnmanagedCodeSecurity]
-    [DllImport("", EntryPoint = "", SetLastError = true, CallingConvention = CallingConvention.ThisCall)]
+    [DllImport("ScriptHook.dll", SetLastError = true, CallingConvention = CallingConvention.ThisCall)]
     [MethodImpl(MethodImplOptions.Unmanaged)]
     internal static extern unsafe void bhx(NativeThread *p0, sbyte *p1);
 
@@ -2750,11 +2750,11 @@ internal partial class Module1
     /// </summary>
     [SuppressUnmanagedCodeSecurity]
     [MethodImpl(MethodImplOptions.Unmanaged)]
-    [DllImport("", EntryPoint = "", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
+    [DllImport("ScriptHook.dll", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
     internal static extern unsafe void *bia(uint p0);
 
     [MethodImpl(MethodImplOptions.Unmanaged)]
-    [DllImport("", EntryPoint = "", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
+    [DllImport("ScriptHook.dll", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
     [SuppressUnmanagedCodeSecurity]
     internal static extern uint bib();
 
@@ -2763,7 +2763,7 @@ internal partial class Module1
     /// caller removes it. Declaring it ThisCall or StdCall would unbalance the stack after every
     /// call.
     /// </summary>
-    [DllImport("", EntryPoint = "", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
+    [DllImport("ScriptHook.dll", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
     [SuppressUnmanagedCodeSecurity]
     [MethodImpl(MethodImplOptions.Unmanaged)]
     internal static extern unsafe void bic(NativeThread *p0, HINSTANCE__ *p1);
@@ -2786,7 +2786,7 @@ internal partial class Module1
     /// 100 and 900 give 800. Zero means failure. With SetLastError set, read
     /// Marshal.GetLastWin32Error straight after the call, before any other call overwrites it.
     /// </summary>
-    [DllImport("", EntryPoint = "", SetLastError = true, CallingConvention = CallingConvention.StdCall)]
+    [DllImport("USER32.dll", SetLastError = true, CallingConvention = CallingConvention.StdCall)]
     [SuppressUnmanagedCodeSecurity]
     [MethodImpl(MethodImplOptions.Unmanaged)]
     internal static extern unsafe int GetWindowRect(HWND__ *p0, tagRECT *p1);
@@ -2796,7 +2796,7 @@ internal partial class Module1
     /// holds SWP_ flags. Those flags can tell the call to ignore the position, the size or the
     /// order. Zero means failure.
     /// </summary>
-    [DllImport("", EntryPoint = "", SetLastError = true, CallingConvention = CallingConvention.StdCall)]
+    [DllImport("USER32.dll", SetLastError = true, CallingConvention = CallingConvention.StdCall)]
     [MethodImpl(MethodImplOptions.Unmanaged)]
     [SuppressUnmanagedCodeSecurity]
     internal static extern unsafe int SetWindowPos(HWND__ *p0, HWND__ *p1, int p2, int p3, int p4, int p5, uint p6);
@@ -2808,7 +2808,7 @@ internal partial class Module1
     /// </summary>
     [MethodImpl(MethodImplOptions.Unmanaged)]
     [SuppressUnmanagedCodeSecurity]
-    [DllImport("", EntryPoint = "", SetLastError = true, CallingConvention = CallingConvention.StdCall)]
+    [DllImport("USER32.dll", SetLastError = true, CallingConvention = CallingConvention.StdCall)]
     internal static extern unsafe int SendMessageW(HWND__ *p0, uint p1, uint p2, int p3);
 
     /// <summary>
@@ -2818,14 +2818,14 @@ internal partial class Module1
     /// </summary>
     [SuppressUnmanagedCodeSecurity]
     [MethodImpl(MethodImplOptions.Unmanaged)]
-    [DllImport("", EntryPoint = "", SetLastError = true, CallingConvention = CallingConvention.StdCall)]
+    [DllImport("USER32.dll", SetLastError = true, CallingConvention = CallingConvention.StdCall)]
     internal static extern unsafe HWND__ *GetActiveWindow();
 
     /// <summary>
     /// The result says whether the window was visible before the call, not whether the call worked.
     /// p1 is an SW_ show command.
     /// </summary>
-    [DllImport("", EntryPoint = "", SetLastError = true, CallingConvention = CallingConvention.StdCall)]
+    [DllImport("USER32.dll", SetLastError = true, CallingConvention = CallingConvention.StdCall)]
     [MethodImpl(MethodImplOptions.Unmanaged)]
     [SuppressUnmanagedCodeSecurity]
     internal static extern unsafe int ShowWindow(HWND__ *p0, int p1);
@@ -2834,7 +2834,7 @@ internal partial class Module1
     /// Runs the registered exit handlers and CRT cleanup, then ends the process with code p0. It
     /// never returns, so nothing after the call runs.
     /// </summary>
-    [DllImport("", EntryPoint = "", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
+    [DllImport("MSVCR90.dll", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
     [MethodImpl(MethodImplOptions.Unmanaged)]
     [SuppressUnmanagedCodeSecurity]
     internal static extern void exit(int p0);
@@ -2845,7 +2845,7 @@ internal partial class Module1
     /// can't point into a frame that unwinding removes.
     /// </summary>
     [SuppressUnmanagedCodeSecurity]
-    [DllImport("", EntryPoint = "", SetLastError = true, CallingConvention = CallingConvention.StdCall)]
+    [DllImport("MSVCR90.dll", SetLastError = true, CallingConvention = CallingConvention.StdCall)]
     [MethodImpl(MethodImplOptions.Unmanaged)]
     internal static extern unsafe void _CxxThrowException(void *p0, _s__ThrowInfo *p1);
 
@@ -2893,7 +2893,7 @@ internal partial class Module1
     /// an HRESULT; when it is negative, *p11 must not be used. A created font holds a reference
     /// that Release must drop.
     /// </summary>
-    [DllImport("", EntryPoint = "", SetLastError = true, CallingConvention = CallingConvention.StdCall)]
+    [DllImport("d3dx9_43.dll", SetLastError = true, CallingConvention = CallingConvention.StdCall)]
     [SuppressUnmanagedCodeSecurity]
     [MethodImpl(MethodImplOptions.Unmanaged)]
     internal static extern unsafe int D3DXCreateFontW(IDirect3DDevice9* p0, int p1, uint p2, uint p3, uint p4, int p5, uint p6, uint p7, uint p8, uint p9, char *p10, ID3DXFont **p11);
@@ -2903,7 +2903,7 @@ internal partial class Module1
     /// call. Textures in the managed pool survive a device reset; ones in the default pool must be
     /// released before it. p11 is the colour key, 0 turns keying off. p12 and p13 may be null.
     /// </summary>
-    [DllImport("", EntryPoint = "", SetLastError = true, CallingConvention = CallingConvention.StdCall)]
+    [DllImport("d3dx9_43.dll", SetLastError = true, CallingConvention = CallingConvention.StdCall)]
     [MethodImpl(MethodImplOptions.Unmanaged)]
     [SuppressUnmanagedCodeSecurity]
     internal static extern unsafe int D3DXCreateTextureFromFileInMemoryEx(IDirect3DDevice9* p0, void *p1, uint p2, uint p3, uint p4, uint p5, uint p6, _D3DFORMAT p7, _D3DPOOL p8, uint p9, uint p10, uint p11, _D3DXIMAGE_INFO *p12, tagPALETTEENTRY *p13, IDirect3DTexture9** p14);
@@ -2921,7 +2921,7 @@ internal partial class Module1
     /// texture before the Ex call. A negative HRESULT leaves p2 unfilled.
     /// </summary>
     [SuppressUnmanagedCodeSecurity]
-    [DllImport("", EntryPoint = "", SetLastError = true, CallingConvention = CallingConvention.StdCall)]
+    [DllImport("d3dx9_43.dll", SetLastError = true, CallingConvention = CallingConvention.StdCall)]
     [MethodImpl(MethodImplOptions.Unmanaged)]
     internal static extern unsafe int D3DXGetImageInfoFromFileInMemory(void *p0, uint p1, _D3DXIMAGE_INFO *p2);
 
@@ -2937,7 +2937,7 @@ internal partial class Module1
     /// Runs the same CRT cleanup as exit but returns to the caller and leaves the process running.
     /// CRT state is torn down afterwards, so CRT-dependent calls must not follow.
     /// </summary>
-    [DllImport("", EntryPoint = "", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
+    [DllImport("MSVCR90.dll", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
     [SuppressUnmanagedCodeSecurity]
     [MethodImpl(MethodImplOptions.Unmanaged)]
     internal static extern void _cexit();
@@ -2948,14 +2948,14 @@ internal partial class Module1
     /// </summary>
     [SuppressUnmanagedCodeSecurity]
     [MethodImpl(MethodImplOptions.Unmanaged)]
-    [DllImport("", EntryPoint = "", SetLastError = true, CallingConvention = CallingConvention.StdCall)]
+    [DllImport("KERNEL32.dll", SetLastError = true, CallingConvention = CallingConvention.StdCall)]
     internal static extern void Sleep(uint p0);
 
     /// <summary>
     /// Ends the process at once, without running exit handlers or flushing CRT buffers. Output
     /// written through the CRT but not yet flushed is lost.
     /// </summary>
-    [DllImport("", EntryPoint = "", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
+    [DllImport("MSVCR90.dll", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
     [SuppressUnmanagedCodeSecurity]
     [MethodImpl(MethodImplOptions.Unmanaged)]
     internal static extern void abort();
@@ -2973,7 +2973,7 @@ internal partial class Module1
     /// Filter run with the exception pointers during unwinding. Its int result is an
     /// exception-filter code and decides whether the search stops at this frame.
     /// </summary>
-    [DllImport("", EntryPoint = "", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
+    [DllImport("MSVCR90.dll", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
     [SuppressUnmanagedCodeSecurity]
     [MethodImpl(MethodImplOptions.Unmanaged)]
     internal static extern unsafe int __FrameUnwindFilter(_EXCEPTION_POINTERS *p0);
@@ -2982,7 +2982,7 @@ internal partial class Module1
     /// Reached when C++ exception handling cannot continue. By default it ends the process through
     /// abort, so registered exit handlers do not run.
     /// </summary>
-    [DllImport("", EntryPoint = "", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
+    [DllImport("MSVCR90.dll", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
     [SuppressUnmanagedCodeSecurity]
     [MethodImpl(MethodImplOptions.Unmanaged)]
     internal static extern void terminate();
