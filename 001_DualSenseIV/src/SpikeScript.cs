@@ -13,6 +13,7 @@ using DualSenseIV.Core.DualSense;
 using DualSenseIV.Core.GameData;
 using DualSenseIV.Core.Haptics;
 using NFont = GTA.Font;
+using Menu = DualSenseIV.Core.Menu;
 using NMath = System.Math;
 
 namespace DualSenseIV
@@ -546,8 +547,8 @@ namespace DualSenseIV
                 // The 450 ms delay keeps a quick aim tap from switching input modes; an open menu
                 // always forces Normal.
                 ScopeMode mode = (_scoped && (DateTime.UtcNow - _scopedSince).TotalMilliseconds > 450 && _cfg.SniperStickSwap && !_menu.Open)
-                    ? (_cfg.SniperLook.Equals("Stick", StringComparison.OrdinalIgnoreCase) ? ScopeMode.StickLook : ScopeMode.MouseLook)
-                    : ScopeMode.Normal;
+                    ? (_cfg.SniperLook.Equals("Stick", StringComparison.OrdinalIgnoreCase) ? ScopeMode.StickSwap : ScopeMode.MouseLook)
+                    : ScopeMode.Off;
                 _backend.SetScopeMode(mode, _cfg.SniperLookSpeed);
                 UpdateScope(mode, ped);
 

@@ -131,7 +131,7 @@ namespace DualSenseIV.Core
 
         public void Draw(GTA.Graphics g, GFont font, GFont smallFont)
         {
-            const float left = 60f, top = 12f, width = 560f, row = 22f;
+            const float left = 60f, top = 12f, width = 740f, row = 22f;
             g.Scaling = FontScaling.Pixel;
             float height = row * (_items.Count + 2);
             g.DrawRectangle(left + width / 2f, top + height / 2f, width, height, Color.FromArgb(200, 10, 10, 20));
@@ -148,7 +148,7 @@ namespace DualSenseIV.Core
                 if (i == _selected) g.DrawRectangle(left + width / 2f, y + row / 2f, width - 8f, row, Color.FromArgb(160, 60, 90, 160));
                 g.DrawText(item.Label, left + 24f, y, Color.White, font);
                 string value = Value(item);
-                if (value.Length > 0) g.DrawText(value, left + width - 110f, y, Color.FromArgb(255, 255, 220, 120), font);
+                if (value.Length > 0) g.DrawText(value, left + width - 100f, y, Color.FromArgb(255, 255, 220, 120), font);
             }
         }
     }
