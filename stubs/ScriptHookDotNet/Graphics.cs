@@ -11,13 +11,12 @@ namespace GTA
     public class Font
     {
         public float Height { get; }
-        public FontScaling Scaling { get; }
         public bool Bold { get; }
         public bool Italic { get; }
 
         public Font(float height, FontScaling scaling, bool bold, bool italic)
         {
-            Height = height; Scaling = scaling; Bold = bold; Italic = italic;
+            Height = height; Bold = bold; Italic = italic;
         }
     }
 

@@ -20,8 +20,6 @@ namespace DualSenseIV.Core.Haptics
             _args = args;
         }
 
-        private int Arg(int i) => _args[i];
-
         public static TriggerSpec Off() => new TriggerSpec(TriggerKind.Off);
         /// <summary>
         /// Full resistance over the whole travel.
@@ -54,7 +52,7 @@ namespace DualSenseIV.Core.Haptics
                 case TriggerKind.Machine: mode = TriggerMode.Machine; break;
                 case TriggerKind.Ramp:
                     mode = TriggerMode.SlopeFeedback;
-                    args = new[] { Arg(2), 9, Arg(0), Arg(1) };
+                    args = new[] { _args[2], 9, _args[0], _args[1] };
                     return;
                 default: mode = TriggerMode.Normal; args = new int[0]; return;
             }
@@ -69,12 +67,12 @@ namespace DualSenseIV.Core.Haptics
             switch (Kind)
             {
                 case TriggerKind.Rigid: return TriggerEffect.Rigid();
-                case TriggerKind.Feedback: return TriggerEffect.Feedback(Arg(0), Arg(1));
-                case TriggerKind.Weapon: return TriggerEffect.Weapon(Arg(0), Arg(1), Arg(2));
-                case TriggerKind.Vibration: return TriggerEffect.Vibration(Arg(0), Arg(1), Arg(2));
-                case TriggerKind.Bow: return TriggerEffect.Bow(Arg(0), Arg(1), Arg(2), Arg(3));
-                case TriggerKind.Machine: return TriggerEffect.Machine(Arg(0), Arg(1), Arg(2), Arg(3), Arg(4), Arg(5));
-                case TriggerKind.Ramp: return TriggerEffect.Ramp(Arg(0), Arg(1), Arg(2));
+                case TriggerKind.Feedback: return TriggerEffect.Feedback(_args[0], _args[1]);
+                case TriggerKind.Weapon: return TriggerEffect.Weapon(_args[0], _args[1], _args[2]);
+                case TriggerKind.Vibration: return TriggerEffect.Vibration(_args[0], _args[1], _args[2]);
+                case TriggerKind.Bow: return TriggerEffect.Bow(_args[0], _args[1], _args[2], _args[3]);
+                case TriggerKind.Machine: return TriggerEffect.Machine(_args[0], _args[1], _args[2], _args[3], _args[4], _args[5]);
+                case TriggerKind.Ramp: return TriggerEffect.Ramp(_args[0], _args[1], _args[2]);
                 default: return TriggerEffect.Off();
             }
         }
