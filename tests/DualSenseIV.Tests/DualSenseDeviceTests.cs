@@ -2,7 +2,12 @@ using System;
 using System.Collections.Generic;
 using System.IO;
 using System.Linq;
+using System.Reflection;
+using System.Threading;
+using DualSenseIV.Backends;
 using DualSenseIV.Core.DualSense;
+using Nefarius.ViGEm.Client.Targets;
+using Nefarius.ViGEm.Client.Targets.Xbox360;
 using Xunit;
 
 namespace DualSenseIV.Tests
@@ -150,6 +155,46 @@ namespace DualSenseIV.Tests
             Assert.Equal(0x08, u[2] & 0x0C);   // LEDs released to the pad, no lightbar colour
             Assert.Equal(0, u[6]);
             Assert.Equal(0, u[8] & 0x30);
+        }
+    
+        /// <summary>
+        /// Stands in for the virtual pad: keeps the buttons of the last report submitted.
+        /// </summary>
+        private sealed class RecordingPad : IXbox360Controller
+        {
+            private readonly HashSet<Xbox360Button> _held = new HashSet<Xbox360Button>();
+            public HashSet<Xbox360Button> Submitted = new HashSet<Xbox360Button>();
+            public bool AutoSubmitReport { get; set; }
+            public event EventHandler<Xbox360FeedbackReceivedEventArgs> FeedbackReceived { add { } remove { } }
+            public void Connect() { }
+            public void Disconnect() { }
+            public void SetAxisValue(Xbox360Axis axis, short value) { }
+            public void SetSliderValue(Xbox360Slider slider, byte value) { }
+            public void SetButtonState(Xbox360Button button, bool pressed) { if (pressed) _held.Add(button); else _held.Remove(button); }
+            public void SubmitReport() => Submitted = new HashSet<Xbox360Button>(_held);
+        }
+
+        [Fact]
+        public void NativeInputReachesTheGameAgainOnceReadableReportsResume()
+        {
+            var stream = new PadStream();
+            for (int i = 0; i < 21; i++) stream.Reports.Enqueue(new byte[] { 0x05, 0 });
+            var cross = new byte[64];
+            cross[0] = 0x01; cross[8] = 0x08 | 0x20;   // hat released, Cross
+            stream.Reports.Enqueue(cross);
+            var pad = new RecordingPad();
+            var log = new List<string>();
+            // The loop as Start runs it, over this stream and pad in place of the HID device and ViGEmBus.
+            var backend = new NativeBackend(log.Add);
+            const BindingFlags Private = BindingFlags.NonPublic | BindingFlags.Instance;
+            typeof(NativeBackend).GetField("_pad", Private).SetValue(backend, pad);
+            typeof(NativeBackend).GetField("_ds", Private).SetValue(backend, new DualSenseDevice(stream, false, false, false));
+            typeof(NativeBackend).GetField("_run", Private).SetValue(backend, true);
+            new Thread(() => typeof(NativeBackend).GetMethod("Loop", Private).Invoke(backend, null)).Start();
+            while (stream.Reports.Count > 0) Thread.Sleep(10);
+            backend.Dispose();
+            Assert.Contains(log, l => l.Contains("WARNING unreadable reports (id 0x05, 2 bytes)"));
+            Assert.Contains(Xbox360Button.A, pad.Submitted);
         }
     }
 }

@@ -56,6 +56,10 @@ namespace DualSenseIV.Backends
         public DualSenseState LastState => _state;
         private int _reports;
         private bool _badReportWarned;
+        /// <summary>
+        /// Set with the warning: input is held neutral until a report reads again, on this pad or the next.
+        /// </summary>
+        private bool _badReportHold;
         private DateTime _lastFlush = DateTime.MinValue;
         private DateTime _lastReconnect = DateTime.MinValue;
 
@@ -145,6 +149,8 @@ namespace DualSenseIV.Backends
                     {
                         _reports++;
                         _state = s;
+                        // Readable again: the neutral hold set by the warning below ends.
+                        if (_badReportHold) { _badReportHold = false; _suppress = false; }
                         MapToPad(ref s);
                     }
                     else if (!_badReportWarned && _ds.BadReports > 20)
@@ -152,7 +158,8 @@ namespace DualSenseIV.Backends
                         _badReportWarned = true;
                         Status = "unreadable reports (id 0x" + _ds.LastReportId.ToString("X2") + ", " + _ds.LastReportLength + " bytes)";
                         _log("Native: WARNING " + Status + " over " + (_ds.IsBluetooth ? "Bluetooth" : "USB") + "; input is held neutral");
-                        _suppress = true;
+                        _suppress = _badReportHold = true;
+                        MapToPad(ref s);
                     }
 
                     if (_dirty || (DateTime.UtcNow - _lastFlush).TotalMilliseconds > 250)
@@ -312,7 +319,7 @@ namespace DualSenseIV.Backends
         /// <summary>
         /// The speaker is reported usable only over USB with an open pad.
         /// </summary>
-        public bool HasAudioPath => _ds != null && !_ds.IsBluetooth;
+        public bool HasAudioPath => _ds is DualSenseDevice ds && !ds.IsBluetooth;
 
         public void SetSpeakerOutput(bool on, int volumePercent)
         {
@@ -370,9 +377,11 @@ namespace DualSenseIV.Backends
 
         public void Tick()
         {
-            // Reports are counted on the loop thread and only read here for the status.
-            if (_ds != null && _reports > 0)
-                Status = (_ds.IsEdge ? "DualSense Edge" : "DualSense") + " over " + (_ds.IsBluetooth ? "Bluetooth" : "USB") + ", " + _reports + " reports";
+            // Reports are counted on the loop thread and only read here for the status. A local
+            // copy is taken because the loop can null the field.
+            var ds = _ds;
+            if (ds != null && _reports > 0)
+                Status = (ds.IsEdge ? "DualSense Edge" : "DualSense") + " over " + (ds.IsBluetooth ? "Bluetooth" : "USB") + ", " + _reports + " reports";
         }
 
         private static bool Same(byte[] a, byte[] b)
