@@ -26,7 +26,7 @@ namespace DualSenseIV.Tests
             public override int Read(byte[] buffer, int offset, int count)
             {
                 if (Reports.Count == 0) throw new TimeoutException();
-                var r = Reports.Dequeue();
+                var r = Reports.Dequeue() ?? throw new IOException("pad unplugged");
                 Array.Copy(r, 0, buffer, offset, r.Length);
                 return r.Length;
             }
@@ -174,17 +174,13 @@ namespace DualSenseIV.Tests
             public void SubmitReport() => Submitted = new HashSet<Xbox360Button>(_held);
         }
 
-        [Fact]
-        public void NativeInputReachesTheGameAgainOnceReadableReportsResume()
+        /// <summary>
+        /// The loop as Start runs it, over this stream and pad in place of the HID device and ViGEmBus,
+        /// until every queued report is read.
+        /// </summary>
+        private static List<string> RunNativeLoop(PadStream stream, RecordingPad pad)
         {
-            var stream = new PadStream();
-            for (int i = 0; i < 21; i++) stream.Reports.Enqueue(new byte[] { 0x05, 0 });
-            var cross = new byte[64];
-            cross[0] = 0x01; cross[8] = 0x08 | 0x20;   // hat released, Cross
-            stream.Reports.Enqueue(cross);
-            var pad = new RecordingPad();
             var log = new List<string>();
-            // The loop as Start runs it, over this stream and pad in place of the HID device and ViGEmBus.
             var backend = new NativeBackend(log.Add);
             const BindingFlags Private = BindingFlags.NonPublic | BindingFlags.Instance;
             typeof(NativeBackend).GetField("_pad", Private).SetValue(backend, pad);
@@ -193,8 +189,38 @@ namespace DualSenseIV.Tests
             new Thread(() => typeof(NativeBackend).GetMethod("Loop", Private).Invoke(backend, null)).Start();
             while (stream.Reports.Count > 0) Thread.Sleep(10);
             backend.Dispose();
+            return log;
+        }
+
+        private static byte[] CrossReport()
+        {
+            var cross = new byte[64];
+            cross[0] = 0x01; cross[8] = 0x08 | 0x20;   // hat released, Cross
+            return cross;
+        }
+
+        [Fact]
+        public void NativeInputReachesTheGameAgainOnceReadableReportsResume()
+        {
+            var stream = new PadStream();
+            for (int i = 0; i < 21; i++) stream.Reports.Enqueue(new byte[] { 0x05, 0 });
+            stream.Reports.Enqueue(CrossReport());
+            var pad = new RecordingPad();
+            var log = RunNativeLoop(stream, pad);
             Assert.Contains(log, l => l.Contains("WARNING unreadable reports (id 0x05, 2 bytes)"));
             Assert.Contains(Xbox360Button.A, pad.Submitted);
+        }
+
+        [Fact]
+        public void NativeLostPadReleasesItsInputInTheGame()
+        {
+            var stream = new PadStream();
+            stream.Reports.Enqueue(CrossReport());
+            stream.Reports.Enqueue(null);
+            var pad = new RecordingPad();
+            var log = RunNativeLoop(stream, pad);
+            Assert.Contains(log, l => l.Contains("pad lost (IOException: pad unplugged)"));
+            Assert.Empty(pad.Submitted);
         }
     }
 }

@@ -57,7 +57,7 @@ namespace DualSenseIV.Backends
         private int _reports;
         private bool _badReportWarned;
         /// <summary>
-        /// Set with the warning: input is held neutral until a report reads again, on this pad or the next.
+        /// Set with the warning or a lost pad: input is held neutral until a report reads again, on this pad or the next.
         /// </summary>
         private bool _badReportHold;
         private DateTime _lastFlush = DateTime.MinValue;
@@ -188,6 +188,8 @@ namespace DualSenseIV.Backends
                     // Dropping the device sends the next pass into the reconnect branch.
                     try { _ds?.Dispose(); } catch { }
                     _ds = null;
+                    // The game must not keep the lost pad's last input.
+                    try { _suppress = _badReportHold = true; MapToPad(ref s); } catch { }
                     Thread.Sleep(500);
                 }
             }
