@@ -186,7 +186,9 @@ namespace DualSenseIV.Tests
             typeof(NativeBackend).GetField("_pad", Private).SetValue(backend, pad);
             typeof(NativeBackend).GetField("_ds", Private).SetValue(backend, new DualSenseDevice(stream, false, false, false));
             typeof(NativeBackend).GetField("_run", Private).SetValue(backend, true);
-            new Thread(() => typeof(NativeBackend).GetMethod("Loop", Private).Invoke(backend, null)).Start();
+            var loop = new Thread(() => typeof(NativeBackend).GetMethod("Loop", Private).Invoke(backend, null));
+            typeof(NativeBackend).GetField("_thread", Private).SetValue(backend, loop);
+            loop.Start();
             while (stream.Reports.Count > 0) Thread.Sleep(10);
             backend.Dispose();
             return log;
