@@ -149,7 +149,7 @@ namespace DualSenseIV.Backends
                     {
                         _reports++;
                         _state = s;
-                        // Readable again: the neutral hold set by the warning below ends.
+                        // Readable again: the neutral hold set by the warning below or a lost pad ends.
                         if (_badReportHold) { _badReportHold = false; _suppress = false; }
                         MapToPad(ref s);
                     }
