@@ -156,7 +156,7 @@ namespace DualSenseIV.Tests
             Assert.Equal(0, u[6]);
             Assert.Equal(0, u[8] & 0x30);
         }
-    
+
         /// <summary>
         /// Stands in for the virtual pad: keeps the buttons of the last report submitted.
         /// </summary>
