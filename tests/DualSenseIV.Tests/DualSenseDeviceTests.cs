@@ -176,9 +176,9 @@ namespace DualSenseIV.Tests
 
         /// <summary>
         /// The loop as Start runs it, over this stream and pad in place of the HID device and ViGEmBus,
-        /// until every queued report is read.
+        /// until every queued report is read, with the settings menu open or closed.
         /// </summary>
-        private static List<string> RunNativeLoop(PadStream stream, RecordingPad pad)
+        private static List<string> RunNativeLoop(PadStream stream, RecordingPad pad, bool menuOpen = false)
         {
             var log = new List<string>();
             var backend = new NativeBackend(log.Add);
@@ -186,6 +186,7 @@ namespace DualSenseIV.Tests
             typeof(NativeBackend).GetField("_pad", Private).SetValue(backend, pad);
             typeof(NativeBackend).GetField("_ds", Private).SetValue(backend, new DualSenseDevice(stream, false, false, false));
             typeof(NativeBackend).GetField("_run", Private).SetValue(backend, true);
+            backend.SetInputSuppressed(menuOpen);
             var loop = new Thread(() => typeof(NativeBackend).GetMethod("Loop", Private).Invoke(backend, null));
             typeof(NativeBackend).GetField("_thread", Private).SetValue(backend, loop);
             loop.Start();
@@ -211,6 +212,17 @@ namespace DualSenseIV.Tests
             var log = RunNativeLoop(stream, pad);
             Assert.Contains(log, l => l.Contains("WARNING unreadable reports (id 0x05, 2 bytes)"));
             Assert.Contains(Xbox360Button.A, pad.Submitted);
+        }
+
+        [Fact]
+        public void NativeHoldEndingKeepsTheOpenMenusInputFromTheGame()
+        {
+            var stream = new PadStream();
+            for (int i = 0; i < 21; i++) stream.Reports.Enqueue(new byte[] { 0x05, 0 });
+            stream.Reports.Enqueue(CrossReport());
+            var pad = new RecordingPad();
+            RunNativeLoop(stream, pad, menuOpen: true);
+            Assert.Empty(pad.Submitted);
         }
 
         [Fact]

@@ -58,6 +58,7 @@ namespace DualSenseIV.Backends
         private bool _badReportWarned;
         /// <summary>
         /// Set with the warning or a lost pad: input is held neutral until a report reads again, on this pad or the next.
+        /// Kept apart from the menu's suppression, which the script sets on every tick.
         /// </summary>
         private bool _badReportHold;
         private DateTime _lastFlush = DateTime.MinValue;
@@ -150,7 +151,7 @@ namespace DualSenseIV.Backends
                         _reports++;
                         _state = s;
                         // Readable again: the neutral hold set by the warning below or a lost pad ends.
-                        if (_badReportHold) { _badReportHold = false; _suppress = false; }
+                        _badReportHold = false;
                         MapToPad(ref s);
                     }
                     else if (!_badReportWarned && _ds.BadReports > 20)
@@ -158,7 +159,7 @@ namespace DualSenseIV.Backends
                         _badReportWarned = true;
                         Status = "unreadable reports (id 0x" + _ds.LastReportId.ToString("X2") + ", " + _ds.LastReportLength + " bytes)";
                         _log("Native: WARNING " + Status + " over " + (_ds.IsBluetooth ? "Bluetooth" : "USB") + "; input is held neutral");
-                        _suppress = _badReportHold = true;
+                        _badReportHold = true;
                         MapToPad(ref s);
                     }
 
@@ -189,7 +190,7 @@ namespace DualSenseIV.Backends
                     try { _ds?.Dispose(); } catch { }
                     _ds = null;
                     // The game must not keep the lost pad's last input.
-                    try { _suppress = _badReportHold = true; MapToPad(ref s); } catch { }
+                    try { _badReportHold = true; MapToPad(ref s); } catch { }
                     Thread.Sleep(500);
                 }
             }
@@ -214,7 +215,7 @@ namespace DualSenseIV.Backends
         private void MapToPad(ref DualSenseState s)
         {
             // Neutral reports keep being submitted, so the game never holds a stale input.
-            if (_suppress)
+            if (_suppress || _badReportHold)
             {
                 // Hold the pad neutral: sticks centred, triggers and every button released.
                 _pad.SetAxisValue(Xbox360Axis.LeftThumbX, 0);
