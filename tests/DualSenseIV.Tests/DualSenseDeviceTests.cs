@@ -202,27 +202,18 @@ namespace DualSenseIV.Tests
             return cross;
         }
 
-        [Fact]
-        public void NativeInputReachesTheGameAgainOnceReadableReportsResume()
+        [Theory]
+        [InlineData(false)]
+        [InlineData(true)]
+        public void NativeInputReachesTheGameAgainOnceReadableReportsResumeUnlessTheMenuIsOpen(bool menuOpen)
         {
             var stream = new PadStream();
             for (int i = 0; i < 21; i++) stream.Reports.Enqueue(new byte[] { 0x05, 0 });
             stream.Reports.Enqueue(CrossReport());
             var pad = new RecordingPad();
-            var log = RunNativeLoop(stream, pad);
+            var log = RunNativeLoop(stream, pad, menuOpen);
             Assert.Contains(log, l => l.Contains("WARNING unreadable reports (id 0x05, 2 bytes)"));
-            Assert.Contains(Xbox360Button.A, pad.Submitted);
-        }
-
-        [Fact]
-        public void NativeHoldEndingKeepsTheOpenMenusInputFromTheGame()
-        {
-            var stream = new PadStream();
-            for (int i = 0; i < 21; i++) stream.Reports.Enqueue(new byte[] { 0x05, 0 });
-            stream.Reports.Enqueue(CrossReport());
-            var pad = new RecordingPad();
-            RunNativeLoop(stream, pad, menuOpen: true);
-            Assert.Empty(pad.Submitted);
+            Assert.Equal(!menuOpen, pad.Submitted.Contains(Xbox360Button.A));
         }
 
         [Fact]
