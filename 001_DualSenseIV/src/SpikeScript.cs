@@ -344,8 +344,8 @@ namespace DualSenseIV
             float speed = 0f;
             try { Vector3 v = ped.Velocity; speed = (float)NMath.Sqrt(v.X * v.X + v.Y * v.Y); } catch { }
 
-            float lx = NativeBackend.Norm(st.RX), ly = NativeBackend.Norm(st.RY);
-            float mag = (float)NMath.Sqrt(lx * lx + ly * ly);
+            float rx = NativeBackend.Norm(st.RX), ry = NativeBackend.Norm(st.RY);
+            float mag = (float)NMath.Sqrt(rx * rx + ry * ry);
             bool looking = mag > 0.1f;
 
             // --- Observe the disturbance, whether or not we cause it ---
@@ -383,11 +383,11 @@ namespace DualSenseIV
                 // small deflections, e.g. mag 0.55 maps to 0.5 and eases to 0.34.
                 float mapped = NMath.Min(1f, (mag - 0.1f) / 0.9f);
                 float eased = mapped * (0.35f + 0.65f * mapped);
-                // Dividing by mag makes lx and ly a unit direction, and multiplying by dt keeps
+                // Dividing by mag makes rx and ry a unit direction, and multiplying by dt keeps
                 // the speed the same at any frame rate.
                 float step = _cfg.SniperLookSpeed * eased / mag * dt;
-                sent = lx * step;
-                SyntheticInput.MoveMouse(sent, ly * step);
+                sent = rx * step;
+                SyntheticInput.MoveMouse(sent, ry * step);
                 // While the stick moves, the held aim point follows the camera, so letting go
                 // holds wherever the player stopped.
                 _targetHeading = camHeading; // re-anchor while the player is in control
