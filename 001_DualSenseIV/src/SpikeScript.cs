@@ -649,20 +649,20 @@ namespace DualSenseIV
                 l2 = TriggerSpec.Off();
                 return;
             }
-            // Despite the name this is speed in the engine's units divided by 35, clamped to 0..1;
-            // it only nudges brake strength.
-            float kmh = Clamp01(NMath.Abs(speed) / 35f);
+            // Speed in the engine's units divided by 35, clamped to 0..1; it only nudges brake
+            // strength.
+            float speedFactor = Clamp01(NMath.Abs(speed) / 35f);
             if (slopeOk)
             {
                 r2 = TriggerSpec.Ramp(1, 4, 4);
-                l2 = TriggerSpec.Ramp(1, 3 + (kmh > 0.5f ? 1 : 0), 4);
+                l2 = TriggerSpec.Ramp(1, 3 + (speedFactor > 0.5f ? 1 : 0), 4);
             }
             else
             {
                 // Banker's rounding applies: throttle 0.5 gives Round(1.5) = 2, so strength 3;
                 // full throttle gives 4.
                 r2 = TriggerSpec.Feedback(2, 1 + (int)NMath.Round(3f * Clamp01(throttle)));
-                l2 = TriggerSpec.Feedback(1, 1 + (int)NMath.Round(2f * Clamp01(brake) + 1f * kmh));
+                l2 = TriggerSpec.Feedback(1, 1 + (int)NMath.Round(2f * Clamp01(brake) + speedFactor));
             }
         }
 
