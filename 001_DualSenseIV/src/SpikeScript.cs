@@ -160,7 +160,7 @@ namespace DualSenseIV
                 else if (Game.CurrentEpisode == GameEpisode.TBOGT) { episode = "TBoGT"; episodeId = 2; }
                 _weapons = WeaponData.Load(Game.InstallFolder, episode);
                 Log("Weapon data: " + _weapons.Count + " entries (episode folder '" + episode + "')");
-                string profilePath = Path.Combine(Path.Combine(Game.InstallFolder, "scripts"), "DualSenseIV.weapons.ini");
+                string profilePath = Path.Combine(Game.InstallFolder, "scripts", "DualSenseIV.weapons.ini");
                 if (!File.Exists(profilePath)) WeaponProfiles.WriteTemplate(profilePath, _weapons, id => WeaponNames.Get(id, episodeId));
                 LoadWeaponProfiles();
             }
@@ -175,7 +175,7 @@ namespace DualSenseIV
         {
             try
             {
-                string profilePath = Path.Combine(Path.Combine(Game.InstallFolder, "scripts"), "DualSenseIV.weapons.ini");
+                string profilePath = Path.Combine(Game.InstallFolder, "scripts", "DualSenseIV.weapons.ini");
                 _profiles = WeaponProfiles.Load(profilePath);
                 Log("Weapon overrides: " + _profiles.Count + " active");
             }
@@ -541,7 +541,7 @@ namespace DualSenseIV
                 }
 
                 // The scope remap starts once the sniper rifle has been aimed for a moment.
-                _scoped = (veh == null && slot == WeaponSlot.Sniper) & aiming;
+                _scoped = veh == null && slot == WeaponSlot.Sniper && aiming;
                 if (!_scoped) _scopedSince = DateTime.MinValue;
                 else if (_scopedSince == DateTime.MinValue) _scopedSince = DateTime.UtcNow;
                 // The 450 ms delay keeps a quick aim tap from switching input modes; an open menu
