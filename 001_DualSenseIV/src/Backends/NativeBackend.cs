@@ -330,7 +330,7 @@ namespace DualSenseIV.Backends
             var ds = _ds;
             if (ds == null) return;
             // The result is clamped to 0..100.
-            byte vol = (byte)Math.Max(0, Math.Min(100, volumePercent * 100 / 100));
+            byte vol = (byte)Math.Max(0, Math.Min(100, volumePercent));
             lock (_lock)
             {
                 if (ds.SpeakerOutput == on && ds.SpeakerVolume == vol) return;
