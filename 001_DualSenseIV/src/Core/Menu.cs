@@ -3,7 +3,7 @@ using System.Collections.Generic;
 using System.Drawing;
 using System.Windows.Forms;
 using GTA;
-using GFont = GTA.Font;
+using NFont = GTA.Font;
 
 namespace DualSenseIV.Core
 {
@@ -129,7 +129,7 @@ namespace DualSenseIV.Core
             }
         }
 
-        public void Draw(GTA.Graphics g, GFont font, GFont smallFont)
+        public void Draw(GTA.Graphics g, NFont font, NFont smallFont)
         {
             const float left = 60f, top = 12f, width = 740f, row = 22f;
             g.Scaling = FontScaling.Pixel;
